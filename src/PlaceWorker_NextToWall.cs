@@ -9,8 +9,8 @@ public class PlaceWorker_NextToWall : PlaceWorker
     {
         // The support cell is the one behind the object: rot.FacingCell is subtracted, so a
         // north-facing placement checks the cell to its south.
-        IntVec3 b = loc - rot.FacingCell;
-        Building edifice = b.GetEdifice(map);
+        IntVec3 supportCell = loc - rot.FacingCell;
+        Building edifice = supportCell.GetEdifice(map);
         if (edifice == null)
         {
             return "MessagePlacementAgainstSupport".Translate();
